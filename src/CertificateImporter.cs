@@ -29,5 +29,6 @@ class CertificateImporter
         store2.Add(certificate);
         Console.WriteLine("TrustedPublisher 证书已导入");
         store2.Close();
+        certificate.Dispose();
     }
 }
