@@ -13,22 +13,22 @@ class CertificateImporter
         X509Certificate2 certificate = new X509Certificate2(certificateFilePath);
 
         // 打开本地计算机的证书存储 -根
-        X509Store store = new X509Store(StoreName.Root, StoreLocation.LocalMachine);
+        X509Store rootStore = new X509Store(StoreName.Root, StoreLocation.LocalMachine);
         // Writing to LocalMachine stores needs administrator rights; without them Open throws and
         // no store gets the certificate.
-        store.Open(OpenFlags.ReadWrite);
+        rootStore.Open(OpenFlags.ReadWrite);
 
         // 添加证书到存储
-        store.Add(certificate);
+        rootStore.Add(certificate);
         Console.WriteLine("根 证书已导入");
-        store.Close();
-        X509Store store2 = new X509Store(StoreName.TrustedPublisher, StoreLocation.LocalMachine);
-        store2.Open(OpenFlags.ReadWrite);
+        rootStore.Close();
+        X509Store trustedPublisherStore = new X509Store(StoreName.TrustedPublisher, StoreLocation.LocalMachine);
+        trustedPublisherStore.Open(OpenFlags.ReadWrite);
 
         // 添加证书到存储
-        store2.Add(certificate);
+        trustedPublisherStore.Add(certificate);
         Console.WriteLine("TrustedPublisher 证书已导入");
-        store2.Close();
+        trustedPublisherStore.Close();
         certificate.Dispose();
     }
 }
